@@ -5,7 +5,6 @@ namespace AgendaCtrl {
     using System.Drawing.Drawing2D;
     using CommonLib;
     using DataBaseLib;
-    using EventsArgs;
     using MiscCtrl;
 
     using SmartOrg;

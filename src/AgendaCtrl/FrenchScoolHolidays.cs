@@ -7,7 +7,6 @@ using AppLib;
 using CommonLib;
 using CommonType;
 using DataBaseLib;
-using GfxApp;
 using GfxLib;
 using SmartOrg;
 

@@ -9,6 +9,7 @@ namespace WeekDiary {
     using System;
     using System.Diagnostics;
     using System.Windows.Forms;
+    using Application = System.Windows.Forms.Application;
     static class Program {
         [STAThread]
         static void Main(string[] args) {

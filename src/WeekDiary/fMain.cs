@@ -11,8 +11,6 @@ using System.Threading;
 using CommonLib;
 using DataBaseLib;
 using FastReport;
-using FastReport.Design.PageDesigners.Page;
-using FastReport.Design.PageDesigners;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Windows.Forms.VisualStyles;
 using GfxLib;

@@ -1,0 +1,7 @@
+namespace CommonType
+{
+    public static class Orientation
+    {
+        public enum Item { Vertical, Horizontal }
+    }
+}

@@ -1,0 +1,55 @@
+namespace SmartOrg
+{
+    using System;
+    using System.Data;
+    using System.Drawing;
+    using DataBaseLib;
+
+    public static partial class Agenda
+    {
+        /// <summary>The event categories of a dossier, each with its colour.</summary>
+        public static class Category
+        {
+            public static DataTable List(int AIdFile)
+            {
+                return DB.Query("SELECT Id, Title, Color FROM AgendaCategory WHERE IdFile = @p0 ORDER BY Title", AIdFile);
+            }
+
+            public static int Add(int AIdFile, string ATitle, Color AColor)
+            {
+                DB.Execute("INSERT INTO AgendaCategory (IdFile, Title, Color) VALUES (@p0, @p1, @p2)", AIdFile, ATitle, AColor.ToArgb());
+                return DB.LastId();
+            }
+
+            public static void Update(int AId, string ATitle, Color AColor)
+            {
+                DB.Execute("UPDATE AgendaCategory SET Title = @p0, Color = @p1 WHERE Id = @p2", ATitle, AColor.ToArgb(), AId);
+            }
+
+            public static void Delete(int AId)
+            {
+                DB.Execute("DELETE FROM AgendaCategory WHERE Id = @p0", AId);
+            }
+
+            /// <summary>The colour of a category; AColor when there is no such category.</summary>
+            public static Color GetColor(int AId, Color AColor)
+            {
+                object C = DB.Scalar("SELECT Color FROM AgendaCategory WHERE Id = @p0", AId);
+                return C == null ? AColor : Color.FromArgb(Convert.ToInt32(C));
+            }
+
+            public static class Default
+            {
+                /// <summary>Gives a dossier that has no category a plain default set.</summary>
+                public static void Add(int AIdFile)
+                {
+                    if (List(AIdFile).Rows.Count > 0) return;
+                    Category.Add(AIdFile, "Personnel", Color.LightGreen);
+                    Category.Add(AIdFile, "Professionnel", Color.LightSkyBlue);
+                    Category.Add(AIdFile, "Rendez-vous", Color.Khaki);
+                    Category.Add(AIdFile, "Important", Color.LightCoral);
+                }
+            }
+        }
+    }
+}

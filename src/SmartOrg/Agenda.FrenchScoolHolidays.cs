@@ -1,0 +1,103 @@
+namespace SmartOrg
+{
+    using System;
+    using System.Data;
+    using System.Drawing;
+    using System.Windows.Forms;
+    using System.Xml;
+    using DataBaseLib;
+
+    public static partial class Agenda
+    {
+        /// <summary>French school holidays: zones A, B, C and their holiday periods.</summary>
+        public static class FrenchScoolHolidays
+        {
+            public enum Zones { A, B, C }
+
+            public static class Zone
+            {
+                public static Color GetColor(Zones AZone)
+                {
+                    return Color.FromArgb(Convert.ToInt32(DB.Scalar("SELECT Color FROM SchoolZone WHERE Zone = @p0", (int)AZone)));
+                }
+
+                public static string GetTitle(Zones AZone)
+                {
+                    return Convert.ToString(DB.Scalar("SELECT Title FROM SchoolZone WHERE Zone = @p0", (int)AZone));
+                }
+
+                public static string GetDescription(Zones AZone)
+                {
+                    return Convert.ToString(DB.Scalar("SELECT Description FROM SchoolZone WHERE Zone = @p0", (int)AZone));
+                }
+
+                public static void Update(Zones AZone, string ATitle, string ADescription, Color AColor)
+                {
+                    DB.Execute("UPDATE SchoolZone SET Title = @p0, Description = @p1, Color = @p2 WHERE Zone = @p3", ATitle, ADescription, AColor.ToArgb(), (int)AZone);
+                }
+
+                /// <summary>Sets the flag of each zone that is on holiday on ADate.</summary>
+                public static void IsActive(DateTime ADate, ref bool AZoneA, ref bool AZoneB, ref bool AZoneC)
+                {
+                    foreach (DataRow Row in DB.Query("SELECT DISTINCT Zone FROM SchoolHoliday WHERE StartDate <= @p0 AND EndDate >= @p0", ADate.Date).Rows)
+                    {
+                        switch ((Zones)Convert.ToInt32(Row[0]))
+                        {
+                            case Zones.A: AZoneA = true; break;
+                            case Zones.B: AZoneB = true; break;
+                            case Zones.C: AZoneC = true; break;
+                        }
+                    }
+                }
+
+                /// <summary>Creates the three zones when the database has none.</summary>
+                public static void AddDefault()
+                {
+                    if (Convert.ToInt32(DB.Scalar("SELECT COUNT(*) FROM SchoolZone")) > 0) return;
+                    DB.Execute("INSERT INTO SchoolZone (Zone, Title, Description, Color) VALUES (0, 'Zone A', 'Besançon, Bordeaux, Clermont-Ferrand, Dijon, Grenoble, Limoges, Lyon, Poitiers', @p0)", Color.Tomato.ToArgb());
+                    DB.Execute("INSERT INTO SchoolZone (Zone, Title, Description, Color) VALUES (1, 'Zone B', 'Aix-Marseille, Amiens, Lille, Nancy-Metz, Nantes, Nice, Normandie, Orléans-Tours, Reims, Rennes, Strasbourg', @p0)", Color.CornflowerBlue.ToArgb());
+                    DB.Execute("INSERT INTO SchoolZone (Zone, Title, Description, Color) VALUES (2, 'Zone C', 'Créteil, Montpellier, Paris, Toulouse, Versailles', @p0)", Color.MediumSeaGreen.ToArgb());
+                }
+            }
+
+            public static DataTable List()
+            {
+                return DB.Query("SELECT Id, Zone, StartDate, EndDate, Label FROM SchoolHoliday ORDER BY StartDate, Zone");
+            }
+
+            public static int Add(Zones AZone, DateTime AStart, DateTime AEnd, string ALabel)
+            {
+                DB.Execute("INSERT INTO SchoolHoliday (Zone, StartDate, EndDate, Label) VALUES (@p0, @p1, @p2, @p3)", (int)AZone, AStart.Date, AEnd.Date, ALabel);
+                return DB.LastId();
+            }
+
+            public static void Update(int AId, Zones AZone, DateTime AStart, DateTime AEnd, string ALabel)
+            {
+                DB.Execute("UPDATE SchoolHoliday SET Zone = @p0, StartDate = @p1, EndDate = @p2, Label = @p3 WHERE Id = @p4", (int)AZone, AStart.Date, AEnd.Date, ALabel, AId);
+            }
+
+            public static void Delete(int AId)
+            {
+                DB.Execute("DELETE FROM SchoolHoliday WHERE Id = @p0", AId);
+            }
+
+            /// <summary>
+            /// Loads the shipped periods (FrenchScoolHolidays.xml of the data model) when the
+            /// database has none, and tells the user when no period covers today.
+            /// </summary>
+            public static void Check(IWin32Window AOwner)
+            {
+                Zone.AddDefault();
+                if (List().Rows.Count == 0)
+                {
+                    XmlDocument Doc = new XmlDocument();
+                    Doc.Load(AppLib.Path.DataModel() + "FrenchScoolHolidays.xml");
+                    foreach (XmlElement E in Doc.DocumentElement.SelectNodes("Period"))
+                        Add((Zones)Enum.Parse(typeof(Zones), E.GetAttribute("Zone")), DateTime.Parse(E.GetAttribute("Start")), DateTime.Parse(E.GetAttribute("End")), E.InnerText);
+                }
+                if (Convert.ToInt32(DB.Scalar("SELECT COUNT(*) FROM SchoolHoliday WHERE EndDate >= @p0", DateTime.Today)) == 0)
+                    MessageBox.Show(AOwner, "Les dates des vacances scolaires ne couvrent pas la date d'aujourd'hui : pensez à les mettre à jour (menu Paramètres).", "Vacances scolaires", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+    }
+}
