@@ -1,0 +1,59 @@
+namespace WeekDiary.Tests
+{
+    using System.IO;
+    using AppLib;
+    using CommonLib;
+    using Xunit;
+
+    public class StartTests
+    {
+        [Fact]
+        public void FirstStartWritesDemoDataOnceAndOpensItsDossier()
+        {
+            TestData.Fresh();
+            TestData.HideStartWindows();
+            fMain Form = TestData.Start();
+            Assert.True(File.Exists(DataBaseLib.Location.DataBasePath()));
+            Assert.Equal("PeldeNex Semainier Test - Démonstration", Form.Text);
+            Assert.True(SmartOrg.Data.IsDemoDataBase());
+            int IdFile = AppData.Id_File;
+            Assert.True(SmartOrg.Agenda.List(IdFile, System.DateTime.Today.AddDays(-7), System.DateTime.Today.AddDays(7)).Rows.Count > 0);
+            Form.Width = 900;
+            Form.Close();
+
+            fMain Again = TestData.Start();
+            Assert.Equal(1, UserFile.Count());
+            Assert.Equal(IdFile, AppData.Id_File);
+            Assert.Equal(900, Again.Width);
+            Again.Close();
+        }
+
+        [Fact]
+        public void SettingsRoundTripInBothSources()
+        {
+            TestData.Fresh();
+            foreach (RegistryLib.ConfigType Source in new[] { RegistryLib.ConfigType.Registry, RegistryLib.ConfigType.XmlFile })
+            {
+                RegistryLib.Source.Type = Source;
+                Config.MainFormWidth = 777;
+                Config.MainFormMaximized = true;
+                Config.Save();
+                Config.MainFormWidth = 1;
+                Config.MainFormMaximized = false;
+                Config.Load();
+                Assert.Equal(777, Config.MainFormWidth);
+                Assert.True(Config.MainFormMaximized);
+            }
+            Assert.True(File.Exists(RegistryLib.Source.XmlFileName()));
+        }
+
+        [Fact]
+        public void WeekCountLabelShowsTheIsoWeekInItsMask()
+        {
+            AgendaCtrl.WeekCountLabel Label = new AgendaCtrl.WeekCountLabel();
+            Label.MaskString = "S%week% - J%day% - %value%";
+            Label.Date = new System.DateTime(2027, 1, 1);
+            Assert.Equal("S53 - J1 - 53", Label.Text);
+        }
+    }
+}
