@@ -10,6 +10,11 @@ namespace SmartOrg
         /// <summary>The event categories of a dossier, each with its colour.</summary>
         public static class Category
         {
+            /// <summary>The list of the open dossier's categories, to add, edit or delete.</summary>
+            public static void ListDlg()
+            {
+            }
+
             public static DataTable List(int AIdFile)
             {
                 return DB.Query("SELECT Id, Title, Color FROM AgendaCategory WHERE IdFile = @p0 ORDER BY Title", AIdFile);

@@ -12,6 +12,11 @@ namespace SmartOrg
         /// </summary>
         public static class DaysString
         {
+            /// <summary>The list of the open dossier's days of that kind, to add, edit or delete.</summary>
+            public static void ListDlg(string AKind)
+            {
+            }
+
             public static string Get(int AIdFile, string AKind, DateTime ADate)
             {
                 return Convert.ToString(DB.Scalar("SELECT group_concat(Text, ', ') FROM AgendaDaysString WHERE IdFile = @p0 AND Kind = @p1 AND Day = @p2 AND Month = @p3",

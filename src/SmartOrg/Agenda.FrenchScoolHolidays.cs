@@ -12,6 +12,11 @@ namespace SmartOrg
         /// <summary>French school holidays: zones A, B, C and their holiday periods.</summary>
         public static class FrenchScoolHolidays
         {
+            /// <summary>The zones and their holiday periods, to edit.</summary>
+            public static void ListDlg()
+            {
+            }
+
             public enum Zones { A, B, C }
 
             public static class Zone

@@ -8,6 +8,11 @@ namespace SmartOrg
     /// <summary>The dossier's anniversaries (birthdays): a name and a date.</summary>
     public static class Anniversary
     {
+        /// <summary>The list of all the open dossier's anniversaries, to add, edit or delete.</summary>
+        public static void ListDlg()
+        {
+        }
+
         /// <summary>
         /// Anniversaries between AStart and AEnd (inclusive days) of the open dossier, or of every
         /// dossier when ACurrentFile is false; with AIgnoreYear only the day and month are matched.

@@ -14,7 +14,7 @@ namespace WeekDiary.Tests
             TestData.HideStartWindows();
             fMain Form = TestData.Start();
             Assert.True(File.Exists(DataBaseLib.Location.DataBasePath()));
-            Assert.Equal("PeldeNex Semainier Test - Démonstration", Form.Text);
+            Assert.Equal(TestData.SoftName + " - Démonstration", Form.Text);
             Assert.True(SmartOrg.Data.IsDemoDataBase());
             int IdFile = AppData.Id_File;
             Assert.True(SmartOrg.Agenda.List(IdFile, System.DateTime.Today.AddDays(-7), System.DateTime.Today.AddDays(7)).Rows.Count > 0);

@@ -13,13 +13,16 @@ namespace WeekDiary.Tests
     /// </summary>
     public static class TestData
     {
+        /// <summary>The program's name in the tests, one per test process.</summary>
+        public static readonly string SoftName = "PeldeNex Semainier Test " + System.Diagnostics.Process.GetCurrentProcess().Id;
+
         public static string Fresh()
         {
             string Dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "weekdiary-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Dir);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", System.IO.Path.Combine(Dir, ".config"));
             DataBaseLib.DB.Connection.Close();
-            SoftwareDesc.Initialize("122320", "PeldeNex Semainier Test", "Logiciel de gestion de temps", "weekdiary.exe", "pim.db", "",
+            SoftwareDesc.Initialize("122320", SoftName, "Logiciel de gestion de temps", "weekdiary.exe", "pim.db", "",
                 "1.0.0.0", "19,90", "", "", TLicence.Freeware, "www.peldenex.example/semainier", "contact@peldenex.example");
             AppData.DataLocationDir = AppLib.Path.DataLocationDir.Root;
             AppData.DataDirectory = null;
