@@ -23,6 +23,21 @@ namespace CommonLib
             int Me = Process.GetCurrentProcess().Id;
             foreach (Process P in Process.GetProcessesByName(AName))
                 if (!AOtherThanThis || P.Id != Me) return true;
+            // Under Mono another program's process is named after the runtime (mono-sgen): its
+            // command line names the assembly.
+            foreach (Process P in Process.GetProcessesByName("mono-sgen"))
+                if (P.Id != Me && IsAssemblyOf(P.Id, AName)) return true;
+            return false;
+        }
+
+        private static bool IsAssemblyOf(int APid, string AName)
+        {
+            try
+            {
+                foreach (string Arg in File.ReadAllText("/proc/" + APid + "/cmdline").Split('\0'))
+                    if (string.Equals(Path.GetFileNameWithoutExtension(Arg), AName, StringComparison.OrdinalIgnoreCase) && Arg.EndsWith(".exe", StringComparison.OrdinalIgnoreCase)) return true;
+            }
+            catch (Exception) { }
             return false;
         }
     }
