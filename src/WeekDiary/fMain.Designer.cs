@@ -1244,7 +1244,7 @@ namespace WeekDiary
             this.AgendaWeekEventsCtrl.MenuCategory = this.Menu_Parameters_Category;
             this.AgendaWeekEventsCtrl.MenuFrenchScoolHolidays = this.Menu_Parameters_FrenchScoolHolidays;
             this.AgendaWeekEventsCtrl.MenuInfosDays = this.Menu_Parameters_InfosDays;
-            this.AgendaWeekEventsCtrl.MenuPrintWeek = null;
+            this.AgendaWeekEventsCtrl.MenuPrintWeek = this.Menu_Agenda_Report;
             this.AgendaWeekEventsCtrl.MenuPublicHolidays = this.Menu_Parameters_PublicHolidays;
             this.AgendaWeekEventsCtrl.MenuSaintsDays = this.Menu_Parameters_SaintsDays;
             this.AgendaWeekEventsCtrl.Name = "AgendaWeekEventsCtrl";
