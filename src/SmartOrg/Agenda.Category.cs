@@ -13,6 +13,25 @@ namespace SmartOrg
             /// <summary>The list of the open dossier's categories, to add, edit or delete.</summary>
             public static void ListDlg()
             {
+                int IdFile = AppLib.AppData.Id_File;
+                SmartOrg.ListDlg.Open("Catégories", new[] { "Titre", "Couleur" }, new[] { 280, 120 }, () => List(IdFile),
+                    R => new object[] { R["Title"], Color.FromArgb(Convert.ToInt32(R["Color"])) },
+                    R =>
+                    {
+                        System.Windows.Forms.TextBox Title = new System.Windows.Forms.TextBox { Text = R == null ? "" : (string)R["Title"] };
+                        MiscCtrl.ColorComboBoxCtrl Col = SmartOrg.ListDlg.ColorField(R == null ? Color.LightGreen : Color.FromArgb(Convert.ToInt32(R["Color"])));
+                        return SmartOrg.ListDlg.Entry("Catégorie", () => Save(SmartOrg.ListDlg.Id(R), IdFile, Title.Text, Col.Color), "Titre", Title, "Couleur", Col);
+                    },
+                    R => Delete(SmartOrg.ListDlg.Id(R)));
+            }
+
+            /// <summary>Adds (AId -1) or updates a category; an empty title is refused.</summary>
+            public static bool Save(int AId, int AIdFile, string ATitle, Color AColor)
+            {
+                if (!SmartOrg.ListDlg.Required(ATitle, "Titre")) return false;
+                if (AId == -1) Add(AIdFile, ATitle.Trim(), AColor);
+                else Update(AId, ATitle.Trim(), AColor);
+                return true;
             }
 
             public static DataTable List(int AIdFile)

@@ -15,6 +15,32 @@ namespace SmartOrg
             /// <summary>The list of the open dossier's days of that kind, to add, edit or delete.</summary>
             public static void ListDlg(string AKind)
             {
+                int IdFile = AppLib.AppData.Id_File;
+                string Title = AKind == "AGENDASAINTSDAYS" ? "Saints du jour" : AKind == "AGENDAINFOSDAYS" ? "Informations du jour" : "Jours fériés";
+                SmartOrg.ListDlg.Open(Title, new[] { "Jour", "Texte" }, new[] { 120, 320 }, () => List(IdFile, AKind),
+                    R => new object[] { DayOf(R).ToString("d MMMM", SmartOrg.ListDlg.French), R["Text"] },
+                    R =>
+                    {
+                        System.Windows.Forms.DateTimePicker Day = SmartOrg.ListDlg.DateField(R == null ? new DateTime(2000, DateTime.Today.Month, DateTime.Today.Day) : DayOf(R), "dd/MM");
+                        System.Windows.Forms.TextBox Text = new System.Windows.Forms.TextBox { Text = R == null ? "" : (string)R["Text"] };
+                        return SmartOrg.ListDlg.Entry(Title, () => Save(SmartOrg.ListDlg.Id(R), IdFile, AKind, Day.Value.Day, Day.Value.Month, Text.Text), "Jour", Day, "Texte", Text);
+                    },
+                    R => Delete(SmartOrg.ListDlg.Id(R)));
+            }
+
+            /// <summary>The row's day in the leap year 2000 (so 29 February exists).</summary>
+            private static DateTime DayOf(System.Data.DataRow ARow)
+            {
+                return new DateTime(2000, Convert.ToInt32(ARow["Month"]), Convert.ToInt32(ARow["Day"]));
+            }
+
+            /// <summary>Adds (AId -1) or updates a day's text; an empty text is refused.</summary>
+            public static bool Save(int AId, int AIdFile, string AKind, int ADay, int AMonth, string AText)
+            {
+                if (!SmartOrg.ListDlg.Required(AText, "Texte")) return false;
+                if (AId == -1) Add(AIdFile, AKind, ADay, AMonth, AText.Trim());
+                else Update(AId, ADay, AMonth, AText.Trim());
+                return true;
             }
 
             public static string Get(int AIdFile, string AKind, DateTime ADate)

@@ -15,6 +15,47 @@ namespace SmartOrg
             /// <summary>The zones and their holiday periods, to edit.</summary>
             public static void ListDlg()
             {
+                Zone.AddDefault();
+                using (SmartOrg.ListDlg Dlg = new SmartOrg.ListDlg("Vacances scolaires", 640, 520))
+                {
+                    Dlg.AddList("Zones", 150, new[] { "Zone", "Titre", "Description", "Couleur" }, new[] { 50, 90, 300, 60 },
+                        () => DB.Query("SELECT Zone, Title, Description, Color FROM SchoolZone ORDER BY Zone"),
+                        R => new object[] { (Zones)Convert.ToInt32(R["Zone"]), R["Title"], R["Description"], Color.FromArgb(Convert.ToInt32(R["Color"])) },
+                        R =>
+                        {
+                            TextBox Title = new TextBox { Text = (string)R["Title"] }, Description = new TextBox { Text = Convert.ToString(R["Description"]), Multiline = true, Height = 60 };
+                            MiscCtrl.ColorComboBoxCtrl Col = SmartOrg.ListDlg.ColorField(Color.FromArgb(Convert.ToInt32(R["Color"])));
+                            return SmartOrg.ListDlg.Entry("Zone", () => Zone.Save((Zones)Convert.ToInt32(R["Zone"]), Title.Text, Description.Text, Col.Color), "Titre", Title, "Description", Description, "Couleur", Col);
+                        }, null, false);
+                    Dlg.AddList("Périodes de vacances", 0, new[] { "Zone", "Début", "Fin", "Libellé" }, new[] { 50, 90, 90, 260 }, List,
+                        R => new object[] { (Zones)Convert.ToInt32(R["Zone"]), ((DateTime)R["StartDate"]).ToString("dd/MM/yyyy"), ((DateTime)R["EndDate"]).ToString("dd/MM/yyyy"), R["Label"] },
+                        R =>
+                        {
+                            ComboBox ZoneBox = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+                            foreach (Zones Z in Enum.GetValues(typeof(Zones))) ZoneBox.Items.Add(Z);
+                            ZoneBox.SelectedItem = R == null ? Zones.A : (Zones)Convert.ToInt32(R["Zone"]);
+                            DateTimePicker Start = SmartOrg.ListDlg.DateField(R == null ? DateTime.Today : (DateTime)R["StartDate"], "dd/MM/yyyy");
+                            DateTimePicker End = SmartOrg.ListDlg.DateField(R == null ? DateTime.Today : (DateTime)R["EndDate"], "dd/MM/yyyy");
+                            TextBox Label = new TextBox { Text = R == null ? "" : Convert.ToString(R["Label"]) };
+                            return SmartOrg.ListDlg.Entry("Période de vacances", () => Save(SmartOrg.ListDlg.Id(R), (Zones)ZoneBox.SelectedItem, Start.Value, End.Value, Label.Text),
+                                "Zone", ZoneBox, "Début", Start, "Fin", End, "Libellé", Label);
+                        }, R => Delete(SmartOrg.ListDlg.Id(R)), true);
+                    Dlg.ShowDialog();
+                }
+            }
+
+            /// <summary>Adds (AId -1) or updates a period; an empty label or an end before the start is refused.</summary>
+            public static bool Save(int AId, Zones AZone, DateTime AStart, DateTime AEnd, string ALabel)
+            {
+                if (!SmartOrg.ListDlg.Required(ALabel, "Libellé")) return false;
+                if (AEnd.Date < AStart.Date)
+                {
+                    MessageBox.Show("La fin de la période précède son début.", "Saisie incorrecte", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return false;
+                }
+                if (AId == -1) Add(AZone, AStart, AEnd, ALabel.Trim());
+                else Update(AId, AZone, AStart, AEnd, ALabel.Trim());
+                return true;
             }
 
             public enum Zones { A, B, C }
@@ -34,6 +75,14 @@ namespace SmartOrg
                 public static string GetDescription(Zones AZone)
                 {
                     return Convert.ToString(DB.Scalar("SELECT Description FROM SchoolZone WHERE Zone = @p0", (int)AZone));
+                }
+
+                /// <summary>Updates a zone; an empty title is refused.</summary>
+                public static bool Save(Zones AZone, string ATitle, string ADescription, Color AColor)
+                {
+                    if (!SmartOrg.ListDlg.Required(ATitle, "Titre")) return false;
+                    Update(AZone, ATitle.Trim(), ADescription, AColor);
+                    return true;
                 }
 
                 public static void Update(Zones AZone, string ATitle, string ADescription, Color AColor)
