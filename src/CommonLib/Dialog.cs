@@ -24,7 +24,8 @@ namespace CommonLib
         /// <summary>Where the database is, unless hidden by "Ne plus afficher ce message".</summary>
         public static void DataBaseLocationInfoMsg()
         {
-            InfoMsg("HideDataBaseLocationInfoMsg", "Vos données sont enregistrées dans le fichier :\r\n" + DataBaseLib.Location.DataBasePath(), null);
+            InfoMsg("HideDataBaseLocationInfoMsg", "Vos données sont enregistrées dans le fichier :\r\n" + DataBaseLib.Location.DataBasePath() +
+                "\r\n\r\nLe menu Outils > Base de données > Localisation de données permet de changer ce dossier.", null);
         }
 
         /// <summary>At close: offers a backup of the database, unless hidden.</summary>
@@ -33,27 +34,39 @@ namespace CommonLib
             InfoMsg("HideDataBaseBackupInfoMsg", "Pensez à sauvegarder régulièrement vos données.\r\nVoulez-vous effectuer une sauvegarde maintenant ?", "Sauvegarder maintenant");
         }
 
-        /// <summary>An information window with a "don't show again" box; true when AAction was clicked.</summary>
-        private static bool InfoMsg(string AHideName, string AText, string AAction)
+        /// <summary>True when "Ne plus afficher ce message" hid the message AHideName (an EnterProperties switch).</summary>
+        public static bool InfoMsgHidden(string AHideName)
         {
-            if (RegistryLib.Value.Read(AppData.SoftwareRegKey + PropertiesKey, AHideName, false)) return false;
+            return RegistryLib.Value.Read(AppData.SoftwareRegKey + PropertiesKey, AHideName, false);
+        }
+
+        /// <summary>The closing of an information window: AHide remembers its box, ABackup backs up now.</summary>
+        public static void InfoMsgClosed(string AHideName, bool AHide, bool ABackup)
+        {
+            if (AHide) RegistryLib.Value.Write(AppData.SoftwareRegKey + PropertiesKey, AHideName, true);
+            if (ABackup) DataBaseLib.Backup.BackupExe(DataBaseLib.Backup.DefaultFileName());
+        }
+
+        /// <summary>An information window with a "don't show again" box and an optional action button (back up now).</summary>
+        private static void InfoMsg(string AHideName, string AText, string AAction)
+        {
+            if (InfoMsgHidden(AHideName)) return;
             using (Form F = new Form())
             {
                 F.Text = SoftwareDesc.GetTitle(false) + " - Information";
                 F.FormBorderStyle = FormBorderStyle.FixedDialog;
                 F.StartPosition = FormStartPosition.CenterScreen;
                 F.MinimizeBox = F.MaximizeBox = false;
-                F.ClientSize = new Size(460, 150);
-                F.Controls.Add(new Label { Text = AText, Location = new Point(12, 12), Size = new Size(436, 70) });
-                CheckBox Hide = new CheckBox { Text = "Ne plus afficher ce message", Location = new Point(12, 110), AutoSize = true };
-                Button Ok = new Button { Text = "OK", DialogResult = DialogResult.Cancel, Location = new Point(373, 110) };
+                F.ClientSize = new Size(500, 150);
+                F.Controls.Add(new PictureBox { Image = SystemIcons.Information.ToBitmap(), Location = new Point(12, 12), Size = new Size(32, 32) });
+                F.Controls.Add(new Label { Text = AText, Location = new Point(56, 12), Size = new Size(432, 86) });
+                CheckBox Hide = new CheckBox { Text = "Ne plus afficher ce message", Location = new Point(12, 112), AutoSize = true };
+                Button Ok = new Button { Text = AAction == null ? "OK" : "Fermer", DialogResult = DialogResult.Cancel, Location = new Point(413, 110) };
                 F.Controls.AddRange(new Control[] { Hide, Ok });
                 F.AcceptButton = F.CancelButton = Ok;
-                if (AAction != null) F.Controls.Add(new Button { Text = AAction, DialogResult = DialogResult.Yes, Location = new Point(223, 110), Width = 140 });
+                if (AAction != null) F.Controls.Add(new Button { Text = AAction, DialogResult = DialogResult.Yes, Location = new Point(253, 110), Width = 150 });
                 bool Action = F.ShowDialog() == DialogResult.Yes;
-                if (Hide.Checked) RegistryLib.Value.Write(AppData.SoftwareRegKey + PropertiesKey, AHideName, true);
-                if (Action) DataBaseLib.Backup.BackupExe(DataBaseLib.Backup.DefaultFileName());
-                return Action;
+                InfoMsgClosed(AHideName, Hide.Checked, Action);
             }
         }
 

@@ -80,7 +80,7 @@ namespace RegistryLib
         private static XmlElement XmlNode(XmlDocument ADoc, string AKey, string AName, bool ACreate)
         {
             foreach (XmlElement E in ADoc.DocumentElement.ChildNodes)
-                if (E.GetAttribute("Key") == AKey && E.GetAttribute("Name") == AName) return E;
+                if (String.Equals(E.GetAttribute("Key"), AKey, StringComparison.OrdinalIgnoreCase) && E.GetAttribute("Name") == AName) return E;
             if (!ACreate) return null;
             XmlElement N = ADoc.CreateElement("Value");
             N.SetAttribute("Key", AKey);
