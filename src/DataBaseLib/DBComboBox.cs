@@ -12,21 +12,32 @@ namespace DataBaseLib
     {
         public static bool UseFileId = false;
 
-        /// <summary>Loads the default items of the xml model when no default is stored yet.</summary>
+        /// <summary>Loads the default items of the xml model once, when no default is stored yet.</summary>
         public static void DefaultComboBoxData(string AXmlFile)
         {
-            if (System.Convert.ToInt32(DB.Scalar("SELECT COUNT(*) FROM ComboBoxItem WHERE IdFile = -1")) > 0) return;
+            if (!FirstTime("ComboBoxItem", -1)) return;
             XmlDocument Doc = new XmlDocument();
             Doc.Load(AXmlFile);
             foreach (XmlElement Item in Doc.SelectNodes("//Item"))
                 Add(-1, ((XmlElement)Item.ParentNode).GetAttribute("Name"), Item.InnerText);
         }
 
-        /// <summary>Copies the defaults (dossier -1) into a dossier that has no item yet.</summary>
+        /// <summary>Copies the defaults (dossier -1) once into a dossier that has no item yet.</summary>
         public static void DefaultComboBoxData(int AIdFile)
         {
-            if (System.Convert.ToInt32(DB.Scalar("SELECT COUNT(*) FROM ComboBoxItem WHERE IdFile = @p0", AIdFile)) > 0) return;
-            DB.Execute("INSERT INTO ComboBoxItem (IdFile, Name, Text) SELECT @p0, Name, Text FROM ComboBoxItem WHERE IdFile = -1", AIdFile);
+            if (FirstTime("ComboBoxItem", AIdFile))
+                DB.Execute("INSERT INTO ComboBoxItem (IdFile, Name, Text) SELECT @p0, Name, Text FROM ComboBoxItem WHERE IdFile = -1", AIdFile);
+        }
+
+        /// <summary>
+        /// True the first time a dossier's defaults of ATable are asked for while it has no record there;
+        /// a BDObject mark keeps later calls (after the user emptied the lists) from copying them again.
+        /// </summary>
+        internal static bool FirstTime(string ATable, int AIdFile)
+        {
+            if (BDObject.GetBoolValue(AIdFile, "Defaults", ATable, false)) return false;
+            BDObject.SetBoolValue(AIdFile, "Defaults", ATable, true);
+            return System.Convert.ToInt32(DB.Scalar("SELECT COUNT(*) FROM " + ATable + " WHERE IdFile = @p0", AIdFile)) == 0;
         }
 
         public static List<string> Items(int AIdFile, string AName)
@@ -55,10 +66,11 @@ namespace DataBaseLib
     {
         public static bool UseFileId = false;
 
+        /// <summary>Copies the default labels (dossier -1) once into a dossier that has none.</summary>
         public static void AddDefault(int AIdFile)
         {
-            if (System.Convert.ToInt32(DB.Scalar("SELECT COUNT(*) FROM CustomLab WHERE IdFile = @p0", AIdFile)) > 0) return;
-            DB.Execute("INSERT INTO CustomLab (IdFile, Name, Text) SELECT @p0, Name, Text FROM CustomLab WHERE IdFile = -1", AIdFile);
+            if (DBComboBox.FirstTime("CustomLab", AIdFile))
+                DB.Execute("INSERT INTO CustomLab (IdFile, Name, Text) SELECT @p0, Name, Text FROM CustomLab WHERE IdFile = -1", AIdFile);
         }
     }
 }

@@ -48,7 +48,8 @@ namespace WeekDiary
         {
             using (EnterProperties Dlg = new EnterProperties(APageIndex))
             {
-                if (Dlg.ShowDialog() != System.Windows.Forms.DialogResult.OK) return false;
+                // The main window owns the dialog, so that its CenterParent position centres it there.
+                if (Dlg.ShowDialog(System.Windows.Forms.Application.OpenForms[0]) != System.Windows.Forms.DialogResult.OK) return false;
                 Set();
                 return true;
             }
