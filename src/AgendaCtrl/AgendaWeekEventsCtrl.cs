@@ -384,12 +384,13 @@ namespace SmartOrg.Components
         }
 
         /// <summary>
-        /// The print preview of the shown week, landscape. With no printer installed (Mono's preview
+        /// The print preview of the shown week, landscape, on the printer chosen in PrintersLib.Config; its
+        /// "Imprimer" button prints the document. With no printer installed (Mono's preview
         /// then refuses to start) the page is shown as an image of an A4 landscape sheet.
         /// </summary>
         public void PrintWeek()
         {
-            using (PrintDocument Doc = new PrintDocument { DocumentName = WeekLabel.Text })
+            using (PrintDocument Doc = new PrintDocument { DocumentName = WeekLabel.Text, PrinterSettings = PrintersLib.Config.PrinterSettings })
             using (Form Dlg = Doc.PrinterSettings.IsValid ? new PrintPreviewDialog { Document = Doc } : new Form())
             {
                 Dlg.Text = "Aperçu avant impression - " + WeekLabel.Text;
@@ -400,20 +401,28 @@ namespace SmartOrg.Components
                 if (Doc.PrinterSettings.IsValid)
                 {
                     Doc.DefaultPageSettings.Landscape = true;
-                    Doc.PrintPage += (s, e) => DrawPage(e.Graphics, e.MarginBounds);
+                    Doc.PrintPage += (s, e) => { using (Bitmap Page = PageImage(e.MarginBounds.Width * 3, e.MarginBounds.Height * 3, 0)) e.Graphics.DrawImage(Page, e.MarginBounds); };
+                    Button Print = new Button { Text = "Imprimer", Dock = DockStyle.Bottom };
+                    Print.Click += (s, e) => { Doc.PrintController = new StandardPrintController(); Doc.Print(); };
+                    Dlg.Controls.Add(Print);
+                    foreach (Control C in Dlg.Controls) if (C is PrintPreviewControl) C.Height -= Print.Height;
                 }
                 else
-                {
-                    Bitmap Page = new Bitmap(1169, 827);
-                    using (Graphics G = Graphics.FromImage(Page))
-                    {
-                        G.Clear(Color.White);
-                        DrawPage(G, new Rectangle(50, 50, 1069, 727));
-                    }
-                    Dlg.Controls.Add(new PictureBox { Dock = DockStyle.Fill, Image = Page, SizeMode = PictureBoxSizeMode.Zoom, BackColor = Color.Gray });
-                }
+                    Dlg.Controls.Add(new PictureBox { Dock = DockStyle.Fill, Image = PageImage(1169, 827, 50), SizeMode = PictureBoxSizeMode.Zoom, BackColor = Color.Gray });
                 Dlg.ShowDialog(FindForm());
             }
+        }
+
+        /// <summary>The page drawn on a white bitmap: Mono's printer graphics misplace text under a scale transform.</summary>
+        private Bitmap PageImage(int AWidth, int AHeight, int AMargin)
+        {
+            Bitmap Page = new Bitmap(AWidth, AHeight);
+            using (Graphics G = Graphics.FromImage(Page))
+            {
+                G.Clear(Color.White);
+                DrawPage(G, new Rectangle(AMargin, AMargin, AWidth - 2 * AMargin, AHeight - 2 * AMargin));
+            }
+            return Page;
         }
         #endregion
 
