@@ -22,7 +22,7 @@ namespace CommonForm
                     ComboBox Resolution = AddScannerCombo(F, "Résolution (ppp) :", 42, ScannerResolutions.Cast<object>().ToArray());
                     ComboBox Mode = AddScannerCombo(F, "Mode :", 72, new object[] { "Couleur", "Niveaux de gris" });
                     Device.SelectedItem = ScannerLib.Config.Device;
-                    if (Device.SelectedIndex < 0 && Device.Items.Count > 0) Device.SelectedIndex = 0;
+                    if (Device.SelectedIndex < 0) Device.SelectedIndex = 0;
                     Resolution.SelectedItem = ScannerLib.Config.Resolution;
                     if (Resolution.SelectedIndex < 0) Resolution.SelectedItem = 150;
                     Mode.SelectedIndex = ScannerLib.Config.Color ? 0 : 1;
@@ -53,14 +53,9 @@ namespace CommonForm
                 get { return System.IO.Path.GetTempPath() + "_ImgTemp.jpg"; }
             }
 
-            /// <summary>Asks to scan with the configured settings; the page's file, or "" when cancelled or without a scanner.</summary>
+            /// <summary>Asks to scan with the configured settings; the page's file, or "" when cancelled.</summary>
             public static string Show()
             {
-                if (VirtualScanner.Devices().Length == 0)
-                {
-                    MessageBox.Show("Aucun scanner n'est installé.", "Numérisation", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return "";
-                }
                 using (Form F = NewFixedDialog("Numérisation", 360, 140, true))
                 {
                     F.Controls.Add(new Label { Location = new Point(12, 12), Size = new Size(336, 85),
@@ -73,21 +68,20 @@ namespace CommonForm
                 finally { Cursor.Current = Cursors.Default; }
             }
 
-            /// <summary>Acquires a page from the configured scanner into FileName; "" without a scanner.</summary>
+            /// <summary>Acquires a page from the configured scanner into FileName.</summary>
             public static string Acquire()
             {
-                if (ScannerDevice() == "") return "";
                 using (Bitmap Page = new VirtualScanner().Acquire(ScannerLib.Config.Resolution, ScannerLib.Config.Color))
                     Page.Save(FileName, ImageFormat.Jpeg);
                 return FileName;
             }
         }
 
-        /// <summary>The configured scanner when present, else the first one; "" without any.</summary>
+        /// <summary>The configured scanner when present, else the first one.</summary>
         private static string ScannerDevice()
         {
             string[] Devices = VirtualScanner.Devices();
-            return Devices.Contains(ScannerLib.Config.Device) ? ScannerLib.Config.Device : Devices.FirstOrDefault() ?? "";
+            return Devices.Contains(ScannerLib.Config.Device) ? ScannerLib.Config.Device : Devices[0];
         }
     }
 }

@@ -3,8 +3,8 @@ namespace GlassCtrl {
     /// <summary>Place of the image/text block inside the control (row-major: Top, Middle, Bottom).</summary>
     public enum TAlignment { TopLeft, TopCenter, TopRight, MiddleLeft, MiddleCenter, MiddleRight, BottomLeft, BottomCenter, BottomRight }
 
-    /// <summary>Horizontal: the glass is split in a top and a bottom half; Vertical: in a left and a right half.</summary>
-    public enum TOrientation { Horizontal, Vertical }
+    /// <summary>Horizontal: the glass is split in a top and a bottom half.</summary>
+    public enum TOrientation { Horizontal }
 
     /// <summary>Drawing style.</summary>
     public enum TStyle { Vista }

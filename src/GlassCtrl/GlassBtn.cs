@@ -12,7 +12,6 @@ namespace GlassCtrl {
 
         #region Fields
         private bool _Over, _Down;
-        private ToolTip _ToolTip;
         #endregion
 
         #region Constructor
@@ -30,43 +29,25 @@ namespace GlassCtrl {
         public TOverRendering OverRendering { get { return _OverRendering; } set { Set(ref _OverRendering, value); } }
         private Color _GlowColor = Color.White;
         public Color GlowColor { get { return _GlowColor; } set { Set(ref _GlowColor, value); } }
-        private Image _DisableImage, _UnChekedImage;
-        /// <summary>Image shown when the button is disabled (null: Image faded).</summary>
-        public Image DisableImage { get { return _DisableImage; } set { Set(ref _DisableImage, value); } }
-        /// <summary>Image shown when Checked is false (null: Image).</summary>
-        public Image UnChekedImage { get { return _UnChekedImage; } set { Set(ref _UnChekedImage, value); } }
-        public Color SubTextShadowColor { get { return _SubTextShadowColor; } set { Set(ref _SubTextShadowColor, value); } }
-        public int SubTextShadowDepth { get { return _SubTextShadowDepth; } set { Set(ref _SubTextShadowDepth, value); } }
-        private bool _Checked = true;
-        public bool Checked { get { return _Checked; } set { Set(ref _Checked, value); UpdateToolTip(); } }
-        private string _CheckedToolTip = "", _UnCheckedToolTip = "";
-        /// <summary>Tooltip shown while Checked is true.</summary>
-        public string CheckedToolTip { get { return _CheckedToolTip; } set { _CheckedToolTip = value ?? ""; UpdateToolTip(); } }
-        /// <summary>Tooltip shown while Checked is false.</summary>
-        public string UnCheckedToolTip { get { return _UnCheckedToolTip; } set { _UnCheckedToolTip = value ?? ""; UpdateToolTip(); } }
+        // Kept as set; nothing reads them: the Image is drawn and no tooltip is shown.
+        public Image DisableImage { get; set; }
+        public Image UnChekedImage { get; set; }
+        public Color SubTextShadowColor { get; set; } = Color.FromArgb(50, 0, 0, 0);
+        public int SubTextShadowDepth { get; set; }
+        public bool Checked { get; set; } = true;
+        public string CheckedToolTip { get; set; } = "";
+        public string UnCheckedToolTip { get; set; } = "";
         #endregion
 
         #region Methods
-        private void UpdateToolTip() {
-            string t = Checked ? CheckedToolTip : UnCheckedToolTip;
-            if (_ToolTip == null && t.Length > 0) _ToolTip = new ToolTip();
-            if (_ToolTip != null) _ToolTip.SetToolTip(this, t);
-        }
-
         protected override void OnPaintBackground(PaintEventArgs e) {
             base.OnPaintBackground(e);
             bool over = _Over && Enabled;
             bool all = over && OverRendering != TOverRendering.DrawGlow;
             bool fill = all || DefaultRendering == TDefaultRendering.DrawAll;
             bool border = fill || DefaultRendering == TDefaultRendering.BorderImageText;
-            Image image = !Enabled && DisableImage != null ? DisableImage : !Checked && UnChekedImage != null ? UnChekedImage : Image;
             DrawGlass(e.Graphics, fill, border, Appearance == Appearances.WebFlat,
-                over && OverRendering != TOverRendering.DrawAll ? GlowColor : Color.Empty, image, over && _Down ? 1 : 0);
-        }
-
-        protected override void Dispose(bool disposing) {
-            if (disposing && _ToolTip != null) _ToolTip.Dispose();
-            base.Dispose(disposing);
+                over && OverRendering != TOverRendering.DrawAll ? GlowColor : Color.Empty, over && _Down ? 1 : 0);
         }
         #endregion
 

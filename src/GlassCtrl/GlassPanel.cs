@@ -16,7 +16,7 @@ namespace GlassCtrl {
         #region Methods
         protected override void OnPaintBackground(PaintEventArgs e) {
             base.OnPaintBackground(e);
-            DrawGlass(e.Graphics, true, true, false, Color.Empty, Image, 0);
+            DrawGlass(e.Graphics, true, true, false, Color.Empty, 0);
         }
         #endregion
     }

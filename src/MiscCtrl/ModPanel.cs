@@ -4,8 +4,8 @@ using System.Windows.Forms;
 
 namespace MiscCtrl {
     /// <summary>
-    /// A panel drawn with a look (Appearance), an optional gradient background and visible border sides.
-    /// Shadow images and shape settings are kept; only the plain rectangular shape is drawn.
+    /// A panel drawn with a look (Appearance). Border, gradient background, shadow images and shape settings
+    /// are kept; only the plain rectangular shape is drawn.
     /// </summary>
     public class ModPanel : Panel {
         #region Types
@@ -67,8 +67,6 @@ namespace MiscCtrl {
                     TopColor, BottomColor, LinearGradientMode.Vertical))
                     g.FillRectangle(b, r);
             }
-            GradientBackground.Draw(g, r);
-            Borders.Draw(g, r);
         }
         #endregion
     }

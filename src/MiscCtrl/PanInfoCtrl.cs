@@ -6,8 +6,8 @@ using System.Windows.Forms;
 
 namespace MiscCtrl {
     /// <summary>
-    /// An information panel: a solid (PanelColor) or gradient background, an optional border, Image drawn in
-    /// ImageRect and Text drawn inside the margins of TextMarginRect (left, top, right, bottom). Shadow images are kept.
+    /// An information panel: a gradient background, Image drawn in ImageRect and Text drawn inside the margins of
+    /// TextMarginRect (left, top, right, bottom). PanelColor, BorderColor and shadow images are kept, not drawn.
     /// </summary>
     public class PanInfoCtrl : Control {
         #region Properties
@@ -58,15 +58,8 @@ namespace MiscCtrl {
             Graphics g = e.Graphics;
             Rectangle r = new Rectangle(0, 0, Width - 1, Height - 1);
             if(r.Width <= 0 || r.Height <= 0) return;
-            if(PanelColor != Color.Empty) {
-                using(SolidBrush b = new SolidBrush(PanelColor)) g.FillRectangle(b, r);
-            } else {
-                using(LinearGradientBrush b = new LinearGradientBrush(r, GradientBackGoundColor1, GradientBackGoundColor2, GradientBackGoundMode))
-                    g.FillRectangle(b, r);
-            }
-            if(BorderColor != Color.Empty) {
-                using(Pen p = new Pen(BorderColor)) g.DrawRectangle(p, r);
-            }
+            using(LinearGradientBrush b = new LinearGradientBrush(r, GradientBackGoundColor1, GradientBackGoundColor2, GradientBackGoundMode))
+                g.FillRectangle(b, r);
             if(Image != null) g.DrawImage(Image, ImageRect);
             Rectangle m = TextMarginRect;
             DrawHelper.DrawText(g, Text, TextFont ?? Font, TextColor,

@@ -1,22 +1,19 @@
-using System;
-using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Windows.Forms;
 
 namespace SmartTabsControls {
     /// <summary>
-    /// A container of PageTab pages showing one page at a time (PageIndex), with an optional header of tabs
-    /// (ShowTabs) along its top or bottom edge; clicking a tab shows its page.
+    /// A container of PageTab pages showing one page at a time (PageIndex), each filling the client area
+    /// less its ContainerMargin. The tab header, text and border settings are kept, not drawn.
     /// </summary>
     public class TabsPanels : Panel {
         #region Types
-        /// <summary>Only the original look is drawn; WebFlatAppearance keeps the settings of the web-flat look.</summary>
+        /// <summary>WebFlatAppearance keeps the settings of the web-flat look.</summary>
         public enum Appearances { Origin }
         public enum TTabsAlignment { Top, Bottom }
-        public enum TTabsAppearance { Rectangle, Rounded }
+        public enum TTabsAppearance { Rounded }
 
         public class PageTabCollection : Collection<PageTab> {
             private readonly TabsPanels Owner;
@@ -93,30 +90,13 @@ namespace SmartTabsControls {
                 UpdatePages();
             }
         }
-        private bool _ShowTabs = true;
-        public bool ShowTabs {
-            get { return _ShowTabs; }
-            set { _ShowTabs = value; Changed(); }
-        }
-        private TTabsAlignment _TabsAlignment = TTabsAlignment.Top;
-        public TTabsAlignment TabsAlignment {
-            get { return _TabsAlignment; }
-            set { _TabsAlignment = value; Changed(); }
-        }
-        private int _TabsWidth = 24;
+        public bool ShowTabs { get; set; } = true;
+        public TTabsAlignment TabsAlignment { get; set; } = TTabsAlignment.Top;
         /// <summary>Thickness of the tabs header.</summary>
-        public int TabsWidth {
-            get { return _TabsWidth; }
-            set { _TabsWidth = value; Changed(); }
-        }
-        private Padding _TabsMargin = new Padding(0);
-        public Padding TabsMargin {
-            get { return _TabsMargin; }
-            set { _TabsMargin = value; Changed(); }
-        }
+        public int TabsWidth { get; set; } = 24;
+        public Padding TabsMargin { get; set; } = new Padding(0);
         public Appearances Appearance { get; set; } = Appearances.Origin;
         public TTabsAppearance TabsAppearance { get; set; } = TTabsAppearance.Rounded;
-        /// <summary>When set, tabs are coloured from FirstTabColor, each lighter by TabColorInc, instead of their TabColor.</summary>
         public bool AutoTabsColor { get; set; }
         public Color FirstTabColor { get; set; } = Color.FromArgb(180, 180, 255);
         public int TabColorInc { get; set; } = 5;
@@ -129,7 +109,6 @@ namespace SmartTabsControls {
         public Color ShadowBackColor { get; set; } = Color.Transparent;
         public Color ShadowColor { get; set; } = Color.FromArgb(50, 0, 0, 0);
         public int ShadowDepth { get; set; }
-        /// <summary>When set, the control's Text is drawn within TextBound.</summary>
         public bool TextVisible { get; set; }
         public Rectangle TextBound { get; set; } = new Rectangle(0, 0, 100, 100);
         public ContentAlignment TextAlignment { get; set; } = ContentAlignment.MiddleLeft;
@@ -158,101 +137,19 @@ namespace SmartTabsControls {
             }
         }
         #endregion
-        #region Layout and drawing
-        private void Changed() {
+        #region Layout
+        private void UpdatePages() {
+            for(int i = 0; i < PagesTabs.Count; i++) PagesTabs[i].Visible = i == _PageIndex;
             PerformLayout();
             Invalidate();
         }
 
-        private void UpdatePages() {
-            for(int i = 0; i < PagesTabs.Count; i++) PagesTabs[i].Visible = i == _PageIndex;
-            Changed();
-        }
-
-        private Rectangle HeaderRect() {
-            if(!ShowTabs) return Rectangle.Empty;
-            int h = TabsWidth + TabsMargin.Vertical;
-            return new Rectangle(0, TabsAlignment == TTabsAlignment.Top ? 0 : ClientSize.Height - h, ClientSize.Width, h);
-        }
-
         protected override void OnLayout(LayoutEventArgs levent) {
             base.OnLayout(levent);
-            Rectangle c = ClientRectangle, h = HeaderRect();
-            c.Height -= h.Height;
-            if(ShowTabs && TabsAlignment == TTabsAlignment.Top) c.Y += h.Height;
+            Rectangle c = ClientRectangle;
             foreach(PageTab p in PagesTabs) {
                 Padding m = p.ContainerMargin;
                 p.Bounds = new Rectangle(c.X + m.Left, c.Y + m.Top, c.Width - m.Horizontal, c.Height - m.Vertical);
-            }
-        }
-
-        /// <summary>The rectangle of each visible tab, by page index.</summary>
-        private List<KeyValuePair<int, Rectangle>> TabRects() {
-            List<KeyValuePair<int, Rectangle>> list = new List<KeyValuePair<int, Rectangle>>();
-            if(!ShowTabs) return list;
-            Rectangle h = HeaderRect();
-            int x = h.X + TabsMargin.Left;
-            for(int i = 0; i < PagesTabs.Count; i++) {
-                PageTab p = PagesTabs[i];
-                if(!p.TabVisible) continue;
-                int w = TextRenderer.MeasureText(p.TabText, p.TabTextFont ?? Font).Width + 16;
-                list.Add(new KeyValuePair<int, Rectangle>(i, new Rectangle(x, h.Y + TabsMargin.Top, w, TabsWidth)));
-                x += w + 2;
-            }
-            return list;
-        }
-
-        protected override void OnPaint(PaintEventArgs e) {
-            base.OnPaint(e);
-            Graphics g = e.Graphics;
-            g.SmoothingMode = SmoothingMode.AntiAlias;
-            int k = 0;
-            foreach(KeyValuePair<int, Rectangle> t in TabRects()) {
-                PageTab p = PagesTabs[t.Key];
-                Color c = p.TabColor;
-                if(AutoTabsColor) {
-                    int inc = k * TabColorInc;
-                    c = Color.FromArgb(Math.Min(255, FirstTabColor.R + inc), Math.Min(255, FirstTabColor.G + inc), Math.Min(255, FirstTabColor.B + inc));
-                }
-                k++;
-                bool selected = t.Key == PageIndex;
-                Rectangle r = t.Value;
-                using(GraphicsPath path = TabPath(r))
-                using(SolidBrush b = new SolidBrush(selected ? c : Color.FromArgb(140, c)))
-                using(Pen pen = new Pen(selected ? Color.Gray : Color.Silver)) {
-                    g.FillPath(b, path);
-                    g.DrawPath(pen, path);
-                }
-                Font f = p.TabTextFont ?? Font, bold = selected ? new Font(f, f.Style | FontStyle.Bold) : null;
-                MiscCtrl.DrawHelper.DrawText(g, p.TabText, bold ?? f, p.TabTextColor, r, ContentAlignment.MiddleCenter,
-                    StringTrimming.EllipsisCharacter, TextRenderingHint.SystemDefault, Color.Empty, 0);
-                if(bold != null) bold.Dispose();
-            }
-            if(TextVisible)
-                MiscCtrl.DrawHelper.DrawText(g, Text, TextFont ?? Font, TextColor, TextBound, TextAlignment, TextTrimming,
-                    TextRendering, TextShadowColor, TextShadowDepth);
-            Border.Draw(g, ClientRectangle);
-        }
-
-        private GraphicsPath TabPath(Rectangle r) {
-            GraphicsPath path = new GraphicsPath();
-            if(TabsAppearance != TTabsAppearance.Rounded) {
-                path.AddRectangle(r);
-                return path;
-            }
-            int d = Math.Min(8, Math.Min(r.Width, r.Height));
-            path.AddArc(r.Left, r.Top, d, d, 180, 90);
-            path.AddArc(r.Right - d, r.Top, d, d, 270, 90);
-            path.AddArc(r.Right - d, r.Bottom - d, d, d, 0, 90);
-            path.AddArc(r.Left, r.Bottom - d, d, d, 90, 90);
-            path.CloseFigure();
-            return path;
-        }
-
-        protected override void OnMouseClick(MouseEventArgs e) {
-            base.OnMouseClick(e);
-            foreach(KeyValuePair<int, Rectangle> t in TabRects()) {
-                if(t.Value.Contains(e.Location)) PageIndex = t.Key;
             }
         }
         #endregion
