@@ -282,7 +282,17 @@ namespace MiscCtrl {
         }
 
         private void MenuStrip_Img_Show_Click(object sender, EventArgs e) {
-            if(Img_Image != null) {
+            if(Img_Image.Image != null) {
+                // The image at its full size, in a scrollable window closed by its close box or Esc. A 32-bit
+                // copy is shown: Mono leaves a 24-bit image (a JPEG) blank when it is drawn unscaled.
+                Bitmap Img = new Bitmap(Img_Image.Image);
+                PictureBox Full = new PictureBox { Image = Img, SizeMode = PictureBoxSizeMode.AutoSize };
+                using(Form Dlg = new Form { Text = Title, AutoScroll = true, KeyPreview = true, StartPosition = FormStartPosition.CenterParent, ShowInTaskbar = false,
+                    ClientSize = new Size(Math.Min(Img.Width, 1000), Math.Min(Img.Height, 700)) }) {
+                    Dlg.Controls.Add(Full);
+                    Dlg.KeyDown += (s, a) => { if(a.KeyCode == Keys.Escape) Dlg.Close(); };
+                    Dlg.ShowDialog(this.FindForm());
+                }
             }
         }
 
@@ -305,7 +315,7 @@ namespace MiscCtrl {
             if(File.Exists(path)) {
                 string filename = CommonLib.Strings.SpecCharReplaceByUnderScore(Title);
                 filename = CommonLib.Dialog.SaveImage(filename);
-                if(filename != "") File.Copy(path, filename);
+                if(filename != "") File.Copy(path, filename, true);
             }
             else {
                 MessageBox.Show("Le fichier '" + path + "' a sans doute été supprimé manuellement et n'est plus accessible.", "IMPOSSIBLE D''ENREGISTRER L''IMAGE !", MessageBoxButtons.OK, MessageBoxIcon.Hand);

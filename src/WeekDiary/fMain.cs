@@ -662,6 +662,7 @@ S += "[7]";
 
                 SmartOrg.Agenda.Category.Default.Add(AppLib.AppData.Id_File);
                 SmartOrg.Anniversary.Default.Add(AppLib.AppData.Id_File);
+                AgendaWeekEventsCtrl.RefreshCtrl();
 
                 // The requested event is selected once, then Args.Id is reset to -1 so later opens
                 // do not select it again.

@@ -54,6 +54,14 @@ namespace WeekDiary.Tests
             Label.MaskString = "S%week% - J%day% - %value%";
             Label.Date = new System.DateTime(2027, 1, 1);
             Assert.Equal("S53 - J1 - 53", Label.Text);
+
+            // The week view numbers the week of Monday 29 December 2025 by its Thursday, 1 January 2026.
+            SmartOrg.Components.AgendaWeekEventsCtrl View = new SmartOrg.Components.AgendaWeekEventsCtrl();
+            View.SetAgendaDaysDates(new System.DateTime(2025, 12, 29));
+            foreach (System.Windows.Forms.Control Title in View.Controls)
+                foreach (AgendaCtrl.WeekCountLabel Week in System.Linq.Enumerable.OfType<AgendaCtrl.WeekCountLabel>(Title.Controls))
+                    Label = Week;
+            Assert.StartsWith("Semaine n° 1  -  du 29 décembre", Label.Text);
         }
     }
 }
