@@ -60,16 +60,15 @@ namespace SmartOrg.Components
         public Color ColorTitleBtn1 { get; set; }
         public Color ColorTitleBtn2 { get; set; }
         public bool ConfigEnabled { get; set; }
-        private Control _ControlAnniversary, _ControlCategory, _ControlFrenchScoolHolidays, _ControlInfosDays, _ControlNextWeek, _ControlPreviousWeek, _ControlPrintWeek, _ControlPublicHolidays, _ControlSaintsDays;
-        public Control ControlAnniversary { get { return _ControlAnniversary; } set { _ControlAnniversary = Bind(_ControlAnniversary, value, OnAnniversary); } }
-        public Control ControlCategory { get { return _ControlCategory; } set { _ControlCategory = Bind(_ControlCategory, value, OnCategory); } }
-        public Control ControlFrenchScoolHolidays { get { return _ControlFrenchScoolHolidays; } set { _ControlFrenchScoolHolidays = Bind(_ControlFrenchScoolHolidays, value, OnFrenchScoolHolidays); } }
-        public Control ControlInfosDays { get { return _ControlInfosDays; } set { _ControlInfosDays = Bind(_ControlInfosDays, value, OnInfosDays); } }
-        public Control ControlNextWeek { get { return _ControlNextWeek; } set { _ControlNextWeek = Bind(_ControlNextWeek, value, OnNextWeek); } }
-        public Control ControlPreviousWeek { get { return _ControlPreviousWeek; } set { _ControlPreviousWeek = Bind(_ControlPreviousWeek, value, OnPreviousWeek); } }
-        public Control ControlPrintWeek { get { return _ControlPrintWeek; } set { _ControlPrintWeek = Bind(_ControlPrintWeek, value, OnPrintWeek); } }
-        public Control ControlPublicHolidays { get { return _ControlPublicHolidays; } set { _ControlPublicHolidays = Bind(_ControlPublicHolidays, value, OnPublicHolidays); } }
-        public Control ControlSaintsDays { get { return _ControlSaintsDays; } set { _ControlSaintsDays = Bind(_ControlSaintsDays, value, OnSaintsDays); } }
+        public Control ControlAnniversary { get; set; }
+        public Control ControlCategory { get; set; }
+        public Control ControlFrenchScoolHolidays { get; set; }
+        public Control ControlInfosDays { get; set; }
+        public Control ControlNextWeek { get; set; }
+        public Control ControlPreviousWeek { get; set; }
+        public Control ControlPrintWeek { get; set; }
+        public Control ControlPublicHolidays { get; set; }
+        public Control ControlSaintsDays { get; set; }
         public DateTime Date { get; set; } = DateTime.Now;
         public Color DaysColor { get; set; } = Color.White;
         public int DaysMinWidth { get; set; } = 138;
@@ -428,13 +427,6 @@ namespace SmartOrg.Components
 
         #region Events
         private static ToolStripMenuItem Bind(ToolStripMenuItem AOld, ToolStripMenuItem ANew, EventHandler AHandler)
-        {
-            if (AOld != null) AOld.Click -= AHandler;
-            if (ANew != null) ANew.Click += AHandler;
-            return ANew;
-        }
-
-        private static Control Bind(Control AOld, Control ANew, EventHandler AHandler)
         {
             if (AOld != null) AOld.Click -= AHandler;
             if (ANew != null) ANew.Click += AHandler;

@@ -2,7 +2,7 @@ using System.Drawing;
 using System.Drawing.Text;
 
 namespace MiscCtrl {
-    /// <summary>Text drawing shared by the controls that expose Text* appearance properties.</summary>
+    /// <summary>Text drawing for the Text* appearance properties of PanInfoCtrl.</summary>
     internal static class DrawHelper {
         public static void DrawText(Graphics g, string text, Font font, Color color, Rectangle r, ContentAlignment align,
             StringTrimming trimming, TextRenderingHint rendering, Color shadowColor, int shadowDepth) {

@@ -55,13 +55,6 @@ namespace SmartOrg
                 DB.Execute("DELETE FROM AgendaCategory WHERE Id = @p0", AId);
             }
 
-            /// <summary>The colour of a category; AColor when there is no such category.</summary>
-            public static Color GetColor(int AId, Color AColor)
-            {
-                object C = DB.Scalar("SELECT Color FROM AgendaCategory WHERE Id = @p0", AId);
-                return C == null ? AColor : Color.FromArgb(Convert.ToInt32(C));
-            }
-
             public static class Default
             {
                 /// <summary>Gives a dossier that has no category a plain default set.</summary>

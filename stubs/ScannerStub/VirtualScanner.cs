@@ -15,15 +15,6 @@ namespace ScannerStub
 
         #endregion
 
-        #region Properties
-
-        public string Name
-        {
-            get { return DeviceName; }
-        }
-
-        #endregion
-
         #region Methods
 
         /// <summary>The devices present: only the virtual scanner.</summary>

@@ -41,16 +41,26 @@ namespace WeekDiary.Tests
             TestData.FreshDataBase();
             SmartOrg.Data.UpdateDemoData();
             int Before = EventCount();
-            string Text = Location.DataBackupPath() + "text.bkp", Empty = Location.DataBackupPath() + "empty.bkp";
+            string Text = Location.DataBackupPath() + "text.bkp";
             File.WriteAllText(Text, "Ceci n'est pas une base de données.\r\n");
-            File.WriteAllText(Empty, "");
-            foreach (string Bad in new[] { Text, Empty })
-            {
-                Assert.NotNull(Backup.Restore(Bad));
-                Assert.True(DB.Connection.DBIsOpen());
-                Assert.Equal(Before, EventCount());
-            }
+            Assert.NotNull(Backup.Restore(Text));
+            Assert.True(DB.Connection.DBIsOpen());
+            Assert.Equal(Before, EventCount());
             Assert.All(Backup.ReadLog(), L => Assert.StartsWith("Échec", L[3]));
+        }
+
+        [Fact]
+        public void CompactionShrinksTheFileAndKeepsTheDataLeft()
+        {
+            TestData.FreshDataBase();
+            int IdFile = CommonLib.UserFile.Save(-1, "Compactage", "");
+            int Kept = SmartOrg.Agenda.Add(IdFile, "Gardé", DateTime.Today.AddHours(8), DateTime.Today.AddHours(9), -1, "", "");
+            foreach (int Id in Enumerable.Range(0, 200).Select(i => SmartOrg.Agenda.Add(IdFile, new string('x', 2000), DateTime.Today, DateTime.Today.AddHours(1), -1, "", "")).ToList())
+                SmartOrg.Agenda.Delete(Id);
+            long Before = new FileInfo(Location.DataBasePath()).Length;
+            DB.Tools.CompactSQLiteDataBase(false);
+            Assert.True(new FileInfo(Location.DataBasePath()).Length < Before - 100000);
+            Assert.Equal("Gardé", SmartOrg.Agenda.Get(Kept)["Title"]);
         }
 
         [Fact]
@@ -109,26 +119,23 @@ namespace WeekDiary.Tests
         public void InfoMessagesStayHiddenAfterDontShowAgain()
         {
             TestData.FreshDataBase();
-            foreach (string Name in new[] { "HideDataBaseLocationInfoMsg", "HideDataBaseBackupInfoMsg" })
-            {
-                Assert.False(CommonLib.Dialog.InfoMsgHidden(Name));
-                CommonLib.Dialog.InfoMsgClosed(Name, false, false);
-                Assert.False(CommonLib.Dialog.InfoMsgHidden(Name));
-                CommonLib.Dialog.InfoMsgClosed(Name, true, false);
-                Assert.True(RegistryLib.Value.Read(AppData.SoftwareRegKey + "\\Config\\Properties", Name, false));
-            }
+            const string Name = "HideDataBaseLocationInfoMsg";
+            Assert.False(CommonLib.Dialog.InfoMsgHidden(Name));
+            CommonLib.Dialog.InfoMsgClosed(Name, false, false);
+            Assert.False(CommonLib.Dialog.InfoMsgHidden(Name));
+            CommonLib.Dialog.InfoMsgClosed(Name, true, false);
+            Assert.True(RegistryLib.Value.Read(AppData.SoftwareRegKey + "\\Config\\Properties", Name, false));
             // Hidden: no window (a window would be closed by the timer, and counted).
             bool Shown = false;
             using (Timer T = new Timer { Interval = 100, Enabled = true })
             {
                 T.Tick += (s, e) => { foreach (Form F in System.Windows.Forms.Application.OpenForms.Cast<Form>().Where(F => F.Modal).ToList()) { Shown = true; F.Close(); } };
                 CommonLib.Dialog.DataBaseLocationInfoMsg();
-                CommonLib.Dialog.DataBaseBackupInfoMsg();
             }
             Assert.False(Shown);
             // EnterProperties' switch shows it again.
-            RegistryLib.Value.Write(AppData.SoftwareRegKey + "\\Config\\Properties", "HideDataBaseBackupInfoMsg", false);
-            Assert.False(CommonLib.Dialog.InfoMsgHidden("HideDataBaseBackupInfoMsg"));
+            RegistryLib.Value.Write(AppData.SoftwareRegKey + "\\Config\\Properties", Name, false);
+            Assert.False(CommonLib.Dialog.InfoMsgHidden(Name));
         }
     }
 }

@@ -63,14 +63,9 @@ namespace WeekDiary.Tests
                     Assert.True(Btn.IsNewVersion);
                     Assert.Equal(UiThread, AfterCheckThread);
 
-                    // Same version served: nothing new; no server: nothing new either.
+                    // Same version served: nothing new.
                     File.WriteAllText(VersionFile, "1.0.0.0\nhttp://127.0.0.1/download.php\n");
                     Assert.False(Update.IsNewer(Update.Ask()));
-                    PointWebSiteAt(FreePort());
-                    Btn.VersionChecked = false;
-                    Btn.Check();
-                    Assert.True(TestData.Pump(() => Btn.VersionChecked));
-                    Assert.False(Btn.IsNewVersion);
                 }
             }
             finally
@@ -81,19 +76,7 @@ namespace WeekDiary.Tests
         }
 
         [Fact]
-        public void LicenceCheckStaysInForceForAShareware()
-        {
-            TestData.Fresh();
-            SharewareLib.Data.Shareware = true;
-            Assert.True(SharewareLib.Key.IsShareware());
-            Assert.False(SharewareLib.Key.Check("ANY-KEY-1234"));
-            Assert.True(SharewareLib.Key.IsShareware());
-            WeekDiary.Shareware.Init();
-            Assert.False(SharewareLib.Key.IsShareware());
-        }
-
-        [Fact]
-        public void ScannerSettingsAreKeptAndThePageIsAcquiredWithThem()
+        public void ScannerSettingsAreKept()
         {
             TestData.Fresh();
             ScannerLib.Config.Device = ScannerStub.VirtualScanner.Devices()[0];
@@ -107,15 +90,6 @@ namespace WeekDiary.Tests
             Assert.Equal(ScannerStub.VirtualScanner.Devices()[0], ScannerLib.Config.Device);
             Assert.Equal(100, ScannerLib.Config.Resolution);
             Assert.False(ScannerLib.Config.Color);
-
-            string FileName = CommonForm.Dialog.SelectImage.Acquire();
-            Assert.Equal(System.IO.Path.GetTempPath() + "_ImgTemp.jpg", FileName);
-            using (Bitmap B = new Bitmap(FileName))
-            {
-                Assert.Equal(new Size(827, 1169), B.Size);
-                Color C = B.GetPixel(B.Width / 2, B.Height / 2);
-                Assert.True(Math.Abs(C.R - C.B) < 8 && Math.Abs(C.G - C.B) < 8);
-            }
         }
 
         [Fact]

@@ -67,18 +67,6 @@ namespace WeekDiary.Tests
         }
 
         [Fact]
-        public void EventIsDrawnInItsCategoryColour()
-        {
-            int IdFile = NewFile();
-            int Category = Agenda.Category.Add(IdFile, "Sport", Color.Crimson);
-            int Event = Agenda.Add(IdFile, "Match", DateTime.Today.AddHours(18), DateTime.Today.AddHours(20), Category, "", "");
-            int IdCategory = Convert.ToInt32(Agenda.Get(Event)["IdCategory"]);
-            Assert.Equal(Color.Crimson.ToArgb(), Agenda.Category.GetColor(IdCategory, Color.White).ToArgb());
-            Agenda.Category.Delete(Category);
-            Assert.Equal(Color.White, Agenda.Category.GetColor(IdCategory, Color.White));
-        }
-
-        [Fact]
         public void AnEmptyTitleIsRefusedWithAMessage()
         {
             int IdFile = NewFile();

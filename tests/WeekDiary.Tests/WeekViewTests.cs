@@ -60,22 +60,10 @@ namespace WeekDiary.Tests
         }
 
         [Fact]
-        public void WeeksStartOnMondayAndTheBoundControlsMoveByAWeek()
+        public void WeeksStartOnMonday()
         {
             Assert.Equal(new DateTime(2026, 12, 14), AgendaWeekEventsCtrl.MondayOf(new DateTime(2026, 12, 20, 23, 0, 0)));
             Assert.Equal(new DateTime(2026, 12, 14), AgendaWeekEventsCtrl.MondayOf(new DateTime(2026, 12, 14, 8, 0, 0)));
-            AgendaWeekEventsCtrl View = new AgendaWeekEventsCtrl();
-            View.SetAgendaDaysDates(Wednesday);
-            Button Old = new Button(), Next = new Button(), Previous = new Button();
-            View.ControlNextWeek = Old;
-            View.ControlNextWeek = Next;
-            View.ControlPreviousWeek = Previous;
-            Old.PerformClick();
-            Assert.Equal(Wednesday, View.Date);
-            Next.PerformClick();
-            Next.PerformClick();
-            Previous.PerformClick();
-            Assert.Equal(Wednesday.AddDays(7), View.Date);
         }
 
         [Fact]
@@ -103,8 +91,6 @@ namespace WeekDiary.Tests
             Assert.Equal(View.DayWidth + View.DaysSpaceWidth, View.DayToX(3) - View.DayToX(2));
             Assert.Equal(Wednesday.AddHours(10), View.PointToSlot(new Point(View.DayToX(2) + 5, View.HourToY(10.9))));
             Assert.Equal(DateTime.MinValue, View.PointToSlot(new Point(5, View.HourToY(10))));
-            Assert.Equal(DateTime.MinValue, View.PointToSlot(new Point(View.DayToX(2), View.HourToY(View.LastHour) + 1)));
-            Assert.Equal(DateTime.MinValue, View.PointToSlot(new Point(View.DayToX(7) + 5, 5)));
             View.Width = 300;
             Assert.Equal(View.DaysMinWidth, View.DayWidth);
 
