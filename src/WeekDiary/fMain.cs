@@ -651,8 +651,6 @@ S += "[7]";
                 DBComboBox.DefaultComboBoxData(AppLib.AppData.Id_File);
                 DBCustomLab.AddDefault(AppLib.AppData.Id_File);
                 #endregion
-                AgendaWeekEventsCtrl.SetAgendaDaysDates(System.DateTime.Now);
-                SetAgendaDaysCtrlProperties();
 
                 SmartOrg.Agenda.FrenchScoolHolidays.Check(this);
 
@@ -662,7 +660,8 @@ S += "[7]";
 
                 SmartOrg.Agenda.Category.Default.Add(AppLib.AppData.Id_File);
                 SmartOrg.Anniversary.Default.Add(AppLib.AppData.Id_File);
-                AgendaWeekEventsCtrl.RefreshCtrl();
+                AgendaWeekEventsCtrl.SetAgendaDaysDates(System.DateTime.Now);
+                SetAgendaDaysCtrlProperties();
 
                 // The requested event is selected once, then Args.Id is reset to -1 so later opens
                 // do not select it again.
