@@ -315,7 +315,7 @@ namespace SmartOrg.Components
                     Brush[] Colors = { Brushes.DimGray, Brushes.Red, Brushes.SeaGreen };
                     for (int k = 0; k < 3; k++)
                         AG.DrawString(DayTexts[d, k], Small, Colors[k], new RectangleF(R.X + 2, 20 + k * 13, R.Width - 4, 13), F);
-                    if (APrint && AnnImages[d].Enabled && AnniversaryVisible) AG.DrawImage(CakeImage, R.Right - 20, 3);
+                    if (APrint && Anniversary.Count(Day, Day, true, true) > 0 && AnniversaryVisible) AG.DrawImage(CakeImage, R.Right - 20, 3);
                 }
                 AG.DrawLine(Line, 0, HeaderHeight - 1, DayToX(7), HeaderHeight - 1);
             }

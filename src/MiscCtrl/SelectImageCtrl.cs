@@ -282,7 +282,7 @@ namespace MiscCtrl {
         }
 
         private void MenuStrip_Img_Show_Click(object sender, EventArgs e) {
-            if(Img_Image.Image != null) {
+            if(Image != null) {
                 // The image at its full size, in a scrollable window closed by its close box or Esc. A 32-bit
                 // copy is shown: Mono leaves a 24-bit image (a JPEG) blank when it is drawn unscaled.
                 Bitmap Img = new Bitmap(Img_Image.Image);
