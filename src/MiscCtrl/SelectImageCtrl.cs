@@ -285,7 +285,7 @@ namespace MiscCtrl {
             if(Image != null) {
                 // The image at its full size, in a scrollable window closed by its close box or Esc. A 32-bit
                 // copy is shown: Mono leaves a 24-bit image (a JPEG) blank when it is drawn unscaled.
-                Bitmap Img = new Bitmap(Img_Image.Image);
+                Bitmap Img = new Bitmap(Image);
                 PictureBox Full = new PictureBox { Image = Img, SizeMode = PictureBoxSizeMode.AutoSize };
                 using(Form Dlg = new Form { Text = Title, AutoScroll = true, KeyPreview = true, StartPosition = FormStartPosition.CenterParent, ShowInTaskbar = false,
                     ClientSize = new Size(Math.Min(Img.Width, 1000), Math.Min(Img.Height, 700)) }) {
