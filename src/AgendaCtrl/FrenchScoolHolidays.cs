@@ -133,10 +133,10 @@ namespace AgendaCtrl {
             this.SuspendLayout();
             // Paints the background first so the strip left after integer division shows
             // BackColor.
-            e.Graphics.FillRectangle(new SolidBrush(this.BackColor), new Rectangle(0, 0, this.Width, this.Height));
-            e.Graphics.FillRectangle(new SolidBrush((ZA && Enabled) ? ColorZA : NoZAColor), (Orientation == CommonType.Orientation.Item.Vertical) ? new Rectangle(0 , 0 , ZoneSize, this.Height) : new Rectangle(0 , 0 , this.Width, ZoneSize));
-            e.Graphics.FillRectangle(new SolidBrush((ZB && Enabled) ? ColorZB : NoZBColor), (Orientation == CommonType.Orientation.Item.Vertical) ? new Rectangle(ZoneSize , 0 , ZoneSize, this.Height) : new Rectangle(0 , ZoneSize , this.Width, ZoneSize));
-            e.Graphics.FillRectangle(new SolidBrush((ZC && Enabled) ? ColorZC : NoZCColor), (Orientation == CommonType.Orientation.Item.Vertical) ? new Rectangle(ZoneSize * 2 , 0 , ZoneSize, this.Height) : new Rectangle(0 , ZoneSize * 2 , this.Width, ZoneSize));
+            using(SolidBrush Brush = new SolidBrush(this.BackColor)) e.Graphics.FillRectangle(Brush, new Rectangle(0, 0, this.Width, this.Height));
+            using(SolidBrush Brush = new SolidBrush((ZA && Enabled) ? ColorZA : NoZAColor)) e.Graphics.FillRectangle(Brush, (Orientation == CommonType.Orientation.Item.Vertical) ? new Rectangle(0 , 0 , ZoneSize, this.Height) : new Rectangle(0 , 0 , this.Width, ZoneSize));
+            using(SolidBrush Brush = new SolidBrush((ZB && Enabled) ? ColorZB : NoZBColor)) e.Graphics.FillRectangle(Brush, (Orientation == CommonType.Orientation.Item.Vertical) ? new Rectangle(ZoneSize , 0 , ZoneSize, this.Height) : new Rectangle(0 , ZoneSize , this.Width, ZoneSize));
+            using(SolidBrush Brush = new SolidBrush((ZC && Enabled) ? ColorZC : NoZCColor)) e.Graphics.FillRectangle(Brush, (Orientation == CommonType.Orientation.Item.Vertical) ? new Rectangle(ZoneSize * 2 , 0 , ZoneSize, this.Height) : new Rectangle(0 , ZoneSize * 2 , this.Width, ZoneSize));
             this.ResumeLayout(true);
         }
         #endregion
@@ -186,12 +186,12 @@ namespace AgendaCtrl {
         #region OnMouseMove event
         protected override void OnMouseMove(MouseEventArgs e){
             String ToolTip = "";
-            // Hit-testing uses X only, which matches the vertical layout; with a horizontal layout
-            // the stripes are stacked along Y, so the tooltip follows the pointer's horizontal
-            // position instead.
-            if(e.X >= 0 && e.X < ZoneSize) ToolTip = ToolTipZA;
-            else if(e.X >= ZoneSize && e.X < ZoneSize + ZoneSize) ToolTip = ToolTipZB;
-            else if(e.X >= ZoneSize * 2 && e.X < ZoneSize * 2 + ZoneSize) ToolTip = ToolTipZC;
+            // Hit-testing follows the split axis: X for the vertical layout, Y for the horizontal
+            // one, where the stripes are stacked.
+            int P = (Orientation == CommonType.Orientation.Item.Vertical) ? e.X : e.Y;
+            if(P >= 0 && P < ZoneSize) ToolTip = ToolTipZA;
+            else if(P >= ZoneSize && P < ZoneSize + ZoneSize) ToolTip = ToolTipZB;
+            else if(P >= ZoneSize * 2 && P < ZoneSize * 2 + ZoneSize) ToolTip = ToolTipZC;
             // The tooltip is only reset when the zone under the pointer changes, so it is not
             // restarted on every mouse move.
             if(ToolTip != ToolTipString) {
@@ -199,26 +199,31 @@ namespace AgendaCtrl {
                 toolTip.SetToolTip(this, ToolTipString);
             }
             Invalidate();
+            base.OnMouseMove(e);
         }
         #endregion
         #region OnMouseDown event
         protected override void OnMouseDown(MouseEventArgs e){
             Invalidate();
+            base.OnMouseDown(e);
         }
         #endregion
         #region OnMouseUp event
         protected override void OnMouseUp(MouseEventArgs e){
             Invalidate();
+            base.OnMouseUp(e);
         }
         #endregion
         #region OnMouseEnter event
         protected override void OnMouseEnter(EventArgs e){
             Invalidate();
+            base.OnMouseEnter(e);
         }
         #endregion
         #region OnMouseLeave event
         protected override void OnMouseLeave(EventArgs e){
             Invalidate();
+            base.OnMouseLeave(e);
         }
         #endregion
         #endregion

@@ -242,7 +242,7 @@ namespace MiscCtrl {
 
         private void RefreshImage() {
             if(Image != null) Img_Image.Image = Image;
-            else if(DefaultImage != null) Img_Image.Image = DefaultImage;
+            else Img_Image.Image = DefaultImage;
 
             if(ImageAutoSizeMode == true && Img_Image.Image != null) {
                 if(Img_Image.Image.Width > Img_Image.Width || Img_Image.Image.Height > Img_Image.Height) Img_Image.SizeMode = PictureBoxSizeMode.Zoom;
@@ -265,7 +265,10 @@ namespace MiscCtrl {
         private void MenuStrip_Img_Open_Click(object sender, EventArgs e) {
             string path = CommonLib.Dialog.OpenImage("", "", DefaultImagesDir);
             if(path != "") {
-                this.Image = new Bitmap(path);
+                Image Old = this.Image;
+                using(Bitmap Src = new Bitmap(path)) this.Image = new Bitmap(Src);
+                if(Old != null) Old.Dispose();
+                Img_Image.Tag = path;
                 ControlsState();
                 OnImageChanged(e);
                 AsMod = true;
@@ -301,7 +304,10 @@ namespace MiscCtrl {
 
             string path = CommonForm.Dialog.SelectImage.Show();
             if(path != "") {
-                this.Image = new Bitmap(path);
+                Image Old = this.Image;
+                using(Bitmap Src = new Bitmap(path)) this.Image = new Bitmap(Src);
+                if(Old != null) Old.Dispose();
+                Img_Image.Tag = path;
                 ControlsState();
                 OnImageChanged(e);
                 AsMod = true;

@@ -73,7 +73,7 @@ namespace WeekDiary
 
             TreeView_Properties.ExpandAll();
             // Nodes[0] is the "Main" node, the same page tabsPanels1 starts on with PageIndex 3.
-            TreeView_Properties.SelectedNode = TreeView_Properties.Nodes[0];
+            TreeView_Properties.SelectedNode = TreeView_Properties.Nodes[APageIndex];
         }
 
         private void Enter_Load(object sender, EventArgs e)

@@ -325,8 +325,10 @@ S += "[7]";
                 }
                 else
                 {
+                    SplashLib.Splasher.Close();
                     SLib.sk.CheckFalsePositive(Exc.Message + " | " + S);
                     System.Windows.Forms.MessageBox.Show(Exc.Message);
+                    Timer_Opacity.Enabled = true;
                 }
             }
         }
@@ -732,8 +734,14 @@ S += "[7]";
                 if (CommonLib.Dialog.ConfirmMsg("Avertissement !!", "Confirmez-vous la suppression de ce dossier et de l'ensemble des données qu'il contient (" + SmartOrg.Data.GetDeleteDataDetailString(Software.App.Type) + ") ?")== true)
                 {
                     EnableFormControls(false);
+                    try
+                    {
                     CommonLib.UserFile.Delete(AppLib.AppData.Id_File);
+                    }
+                    finally
+                    {
                     EnableFormControls(true);
+                    }
                     CloseFile();
                 }
            
@@ -1014,6 +1022,8 @@ S += "[7]";
             if (WndProcRunning == false)
             {
                 WndProcRunning = true;
+                try
+                {
                 switch (m.Msg)
                 {
                     case fMain.WM_USER:
@@ -1050,8 +1060,11 @@ S += "[7]";
                             break;
                         }
                 }
-
+                }
+                finally
+                {
                 WndProcRunning = false;
+                }
             }
             // Always called, so every message, WM_USER included, still gets default processing.
             base.WndProc(ref m);

@@ -116,6 +116,14 @@ namespace WeekDiary.Tests
                 Assert.Equal(1, Changed);
                 Assert.True(Ctrl.AsMod);
                 Assert.Equal(new Size(620, 877), Ctrl.Image.Size);
+                // Save as copies the scanned page; a new scan releases the image it replaces.
+                Assert.True(File.Exists((string)Ctrl.Tag));
+                Image First = Ctrl.Image;
+                typeof(MiscCtrl.SelectImageCtrl).GetMethod("MenuStrip_Img_Scan_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Ctrl, new object[] { Ctrl, EventArgs.Empty });
+                Assert.Throws<ArgumentException>(() => First.Width);
+                // With no default image, a deleted image leaves the picture empty.
+                Ctrl.Image = null;
+                Assert.Null(((PictureBox)typeof(MiscCtrl.SelectImageCtrl).GetField("Img_Image", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Ctrl)).Image);
             }
         }
 

@@ -29,6 +29,29 @@ namespace WeekDiary.Tests
         }
 
         [Fact]
+        public void StartOnAnUnreadableDataBaseShowsTheErrorThenTheWindow()
+        {
+            TestData.Fresh();
+            Directory.CreateDirectory(AppData.Location.GetDataDir());
+            File.WriteAllText(AppData.Location.GetDataDir() + SoftwareDesc.DataBaseName, "pas une base de données");
+            using (System.Windows.Forms.Timer Answer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                Answer.Tick += (s, e) =>
+                {
+                    foreach (System.Windows.Forms.Form Open in System.Windows.Forms.Application.OpenForms)
+                        if (Open.GetType().Name == "MessageBoxForm") { Open.Close(); return; }
+                };
+                Answer.Start();
+                SplashLib.Splasher.Show(typeof(Splash));
+                fMain Form = new fMain();
+                Form.Show();
+                Assert.True(TestData.Pump(() => Form.Opacity >= 1));
+                Assert.DoesNotContain(System.Linq.Enumerable.Cast<System.Windows.Forms.Form>(System.Windows.Forms.Application.OpenForms), o => o is Splash);
+                Form.Close();
+            }
+        }
+
+        [Fact]
         public void SettingsRoundTripInBothSources()
         {
             TestData.Fresh();
@@ -54,6 +77,8 @@ namespace WeekDiary.Tests
             Label.MaskString = "S%week% - J%day% - %value%";
             Label.Date = new System.DateTime(2027, 1, 1);
             Assert.Equal("S53 - J1 - 53", Label.Text);
+            Label.Date = new System.DateTime(2025, 12, 29);
+            Assert.Equal("S1 - J363 - 1", Label.Text);
 
             // The week view numbers the week of Monday 29 December 2025 by its Thursday, 1 January 2026.
             SmartOrg.Components.AgendaWeekEventsCtrl View = new SmartOrg.Components.AgendaWeekEventsCtrl();
