@@ -172,7 +172,7 @@ namespace SmartOrg.Components
             WeekEvents = Events;
             DayTexts = Texts;
             WeekLabel.MaskString = "Semaine n° %value%  -  du " + Monday.ToString("d MMMM", Fr) + " au " + Monday.AddDays(6).ToString("d MMMM yyyy", Fr);
-            WeekLabel.Set(Monday.AddDays(3)); // an ISO week is numbered by its Thursday
+            WeekLabel.Set(Monday);
             for (int d = 0; d < 7; d++)
             {
                 AnnImages[d].Set(Monday.AddDays(d));
