@@ -33,7 +33,6 @@ namespace WeekDiary {
                 // The splash is shown before the main form is built, so it stays visible while the
                 // form loads.
                 Splasher.Show(typeof(Splash));
-                new WeekDiary.fMain();
                 Application.Run(new WeekDiary.fMain());
             }
         }
