@@ -53,7 +53,7 @@ namespace AgendaCtrl {
             // ISO week numbers: weeks start on Monday and week 1 is the first week with at least
             // four days in the new year, so 1 January can fall in week 52 or 53 and 29-31 December
             // in week 1. A week is numbered by its Thursday, which always lies in the week's year.
-            String Week = CultureInfo.CurrentCulture.Calendar.GetWeekOfYear(Date.AddDays(3 - ((int)Date.DayOfWeek + 6) % 7), CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Monday).ToString();
+            String Week = CultureInfo.CurrentCulture.Calendar.GetWeekOfYear(SmartOrg.Components.AgendaWeekEventsCtrl.MondayOf(Date).AddDays(3), CalendarWeekRule.FirstFourDayWeek, DayOfWeek.Monday).ToString();
             // All three placeholders are substituted, so a mask may mix them; "%value%" and
             // "%week%" both give the week number.
             Text = MaskString.Replace("%value%", Week).Replace("%week%", Week).Replace("%day%", Day);

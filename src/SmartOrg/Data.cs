@@ -14,7 +14,7 @@ namespace SmartOrg
             int Perso = Agenda.Category.Add(IdFile, "Personnel", Color.LightGreen);
             int Pro = Agenda.Category.Add(IdFile, "Professionnel", Color.LightSkyBlue);
             int Rdv = Agenda.Category.Add(IdFile, "Rendez-vous", Color.Khaki);
-            DateTime Monday = DateTime.Today.AddDays(-(((int)DateTime.Today.DayOfWeek + 6) % 7));
+            DateTime Monday = Components.AgendaWeekEventsCtrl.MondayOf(DateTime.Today);
             Agenda.Add(IdFile, "Réunion d'équipe", Monday.AddHours(9), Monday.AddHours(10.5), Pro, "Salle de réunion", "Point hebdomadaire");
             Agenda.Add(IdFile, "Déjeuner avec Paul", Monday.AddDays(1).AddHours(12), Monday.AddDays(1).AddHours(13.5), Perso, "Restaurant", "");
             Agenda.Add(IdFile, "Rendez-vous client", Monday.AddDays(2).AddHours(14), Monday.AddDays(2).AddHours(15), Rdv, "Bureau", "Présentation du projet");
